@@ -1,7 +1,5 @@
 using System;
 using ProtoBuf;
-using UInt32 = System.UInt32;
-using String = System.String;
 
 namespace QualeTra.Battle
 {

@@ -2,10 +2,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using System.ComponentModel;
-using Microsoft.Win32; 
-
-using UInt32 = System.UInt32;
-using String = System.String;
 
 namespace QualeTra.Battle
 {
