@@ -22,7 +22,6 @@ namespace QualeTra.Battle.Tests
         static Property Prop(Property.eType prop, int value, bool hurt = false) =>
             new Property { prop = (uint)prop, value = value, hurt = hurt };
 
-        // J1
         [Fact]
         public void UnitAtBattleStartRoundTrips()
         {
@@ -44,7 +43,6 @@ namespace QualeTra.Battle.Tests
             Assert.Equal((850u, 40u), (read.health.hp, read.health.anger));
         }
 
-        // J2
         [Fact]
         public void AttackStepRoundTrips()
         {
@@ -92,7 +90,6 @@ namespace QualeTra.Battle.Tests
             Assert.Equal((11u, 3u, 2u, 1u, 7u, 10), (p.unit, p.elem, p.type, p.isAttacker, p.change.prop, p.change.value));
         }
 
-        // J3
         [Fact]
         public void EffectAndPassiveStepsRoundTrip()
         {
@@ -128,7 +125,6 @@ namespace QualeTra.Battle.Tests
             Assert.Equal(new uint[] { 700 }, readPassive.passives[1].buffChange.detach.buffs);
         }
 
-        // J4
         [Fact]
         public void RoundAndCheckStepsRoundTrip()
         {
@@ -150,7 +146,6 @@ namespace QualeTra.Battle.Tests
             Assert.Equal(new[] { (21u, 0u, 0u), (22u, 640u, 100u) }, readCheck.checks.Select(c => (c.unit, c.hp, c.anger)));
         }
 
-        // J5
         [Fact]
         public void ReadsBytesAnotherPeerWrote()
         {
@@ -168,7 +163,6 @@ namespace QualeTra.Battle.Tests
             Assert.Equal(new uint[] { 21, 22 }, other.targets);
         }
 
-        // J6
         [Fact]
         public void UnknownFieldsSurviveReadAndWrite()
         {
